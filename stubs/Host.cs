@@ -95,7 +95,8 @@ namespace UnityEngine {
 
 		// Frames for that much game time, until the game asks to quit.
 		public static void Run (float seconds) {
-			for (int i = 0; i < Math.Round (seconds / FrameLength) && !QuitRequested; i++) {
+			double frames = Math.Round (seconds / FrameLength);
+			for (int i = 0; i < frames && !QuitRequested; i++) {
 				Frame ();
 			}
 		}
