@@ -4240,14 +4240,11 @@ class SteamStatsAndAchievements:MonoBehaviour
 			SteamUserStats.SetStat("NumLosses", m_nTotalNumLosses);
 			SteamUserStats.SetStat("FeetTraveled", m_flTotalFeetTraveled);
 			SteamUserStats.SetStat("MaxFeetTraveled", m_flMaxFeetTraveled);
-            // Steam folds this game's distance and duration into its running average. For example,
-            // 600 feet over 60 s adds a sample of 10 feet per second.
-            SteamUserStats.UpdateAvgRateStat("AverageSpeed", m_flGameFeetTraveled, m_flGameDurationSeconds );
 
 			// Update average feet / second stat
 			SteamUserStats.GetStat("AverageSpeed", out m_flAverageSpeed);
-			// A false result means nothing was sent, so the flag stays set and the whole block,
-			// including the rate update, runs again next frame.
+			// A false result means nothing was sent, so the flag stays set and the whole block
+			// runs again next frame.
 			bool bSuccess = SteamUserStats.StoreStats();
 			// If this failed, we never sent anything to the server, try
 			// again later.
@@ -4304,6 +4301,9 @@ class SteamStatsAndAchievements:MonoBehaviour
 
 			// calculate the game's duration in seconds
 			m_flGameDurationSeconds =UnityEngine.Time.time - m_ulTickCountGameStart;
+			// Steam folds this game's distance and duration into its running average, once a game.
+			// For example, 600 feet over 60 s adds a sample of 10 feet per second.
+			SteamUserStats.UpdateAvgRateStat("AverageSpeed", m_flGameFeetTraveled, m_flGameDurationSeconds );
            
 
 			// Stats are written on the next Update rather than here, so several changes in one

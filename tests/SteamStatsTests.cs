@@ -39,7 +39,7 @@ public class SteamStatsTests {
 		stats.OnGameStateChange (EClientGameState.k_EClientGameWinner);
 		Host.Run (0.1f);
 		Assert.Equal (new[] { 1f, 1f, 0f, 600f, 600f }, new[] { Stat ("NumGames"), Stat ("NumWins"), Stat ("NumLosses"), Stat ("FeetTraveled"), Stat ("MaxFeetTraveled") });
-		Assert.True (Stat ("AverageSpeed") > 0);
+		Assert.InRange (Stat ("AverageSpeed"), 599f, 601f);
 		Assert.True (Achieved ("ACH_WIN_ONE_GAME"));
 		Assert.False (Achieved ("ACH_TRAVEL_FAR_ACCUM"));
 	}
