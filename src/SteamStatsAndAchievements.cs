@@ -4277,7 +4277,7 @@ class SteamStatsAndAchievements:MonoBehaviour
 		// start time is recorded.
 		if (eNewState == EClientGameState.k_EClientGameActive)
 		{
-			m_flGameFeetTraveled = (float)0;
+			m_flGameFeetTraveled = 0;
 			m_ulTickCountGameStart = UnityEngine.Time.time;
 		}
 		else if ((eNewState == EClientGameState.k_EClientGameWinner) || (eNewState == EClientGameState.k_EClientGameLoser))
