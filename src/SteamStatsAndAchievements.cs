@@ -1075,10 +1075,10 @@ class SteamStatsAndAchievements:MonoBehaviour
 	// Current Stat details
 	private float m_flGameFeetTraveled;
 	/// <summary>
-	/// Despite its name this is a float holding seconds from Time.time, not a tick count; the
-	/// game's duration is measured from it.
+	/// Seconds from Time.time when the current game became active; the game's duration is
+	/// measured from it.
 	/// </summary>
-	private float m_ulTickCountGameStart;
+	private float m_flGameStartTime;
 	/// <summary>
 	/// Seconds between entering the active state and the last win or loss; passed as the time
 	/// argument of the AverageSpeed rate stat.
@@ -4278,7 +4278,7 @@ class SteamStatsAndAchievements:MonoBehaviour
 		if (eNewState == EClientGameState.k_EClientGameActive)
 		{
 			m_flGameFeetTraveled = 0;
-			m_ulTickCountGameStart = UnityEngine.Time.time;
+			m_flGameStartTime = UnityEngine.Time.time;
 		}
 		else if ((eNewState == EClientGameState.k_EClientGameWinner) || (eNewState == EClientGameState.k_EClientGameLoser))
 		{
@@ -4300,7 +4300,7 @@ class SteamStatsAndAchievements:MonoBehaviour
 				m_flMaxFeetTraveled = m_flGameFeetTraveled;
 
 			// calculate the game's duration in seconds
-			m_flGameDurationSeconds =UnityEngine.Time.time - m_ulTickCountGameStart;
+			m_flGameDurationSeconds =UnityEngine.Time.time - m_flGameStartTime;
 			// Steam folds this game's distance and duration into its running average, once a game.
 			// For example, 600 feet over 60 s adds a sample of 10 feet per second.
 			SteamUserStats.UpdateAvgRateStat("AverageSpeed", m_flGameFeetTraveled, m_flGameDurationSeconds );
@@ -4444,7 +4444,7 @@ class SteamStatsAndAchievements:MonoBehaviour
             UnityEngine.GUILayout.Label("Steamworks not Initialized");
 			return;
 		}
-        UnityEngine.GUILayout.Label("m_ulTickCountGameStart: " + m_ulTickCountGameStart);
+        UnityEngine.GUILayout.Label("m_ulTickCountGameStart: " + m_flGameStartTime);
         UnityEngine.GUILayout.Label("m_flGameDurationSeconds: " + m_flGameDurationSeconds);
         UnityEngine.GUILayout.Label("m_flGameFeetTraveled: " + m_flGameFeetTraveled);
 
