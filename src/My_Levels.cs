@@ -39,11 +39,11 @@ public class My_Levels : MonoBehaviour {
 
 	public void _Run () {
 
-		StartCoroutine (Example ());
+		StartCoroutine (LoadLevel ());
 
 	}
 
-	IEnumerator Example() {
+	IEnumerator LoadLevel() {
 
 		yield return new WaitForSeconds (0f);
 
