@@ -5,8 +5,7 @@ public class My_SteamInst : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		GameObject GetSteam = GameObject.Find ("STEAM");
-		if (!GetSteam)
+		if (!GameObject.Find ("STEAM"))
 		{
 			GameObject go = Instantiate(Resources.Load("STEAM", typeof(GameObject)) as GameObject);
 			// Drops the (Clone) suffix so Find above matches in later scenes.
